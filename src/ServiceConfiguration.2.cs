@@ -445,13 +445,10 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
         /// <param name="container">The container.</param>
         public static void ABPersonCustomFieldsService(IUnityContainer container)
         {
-            // The guard checks the concrete ABPersonCustomFieldsService type, but this method
-            // never registers it, only the named repository below. So the guard does not stop a
-            // second call, and every call registers the ABPerson repository again under the same
-            // name.
             if (container.IsRegistered<ABPersonCustomFieldsService>())
                 return;
 
+            container.RegisterType<ABPersonCustomFieldsService>(new ContainerControlledLifetimeManager());
             // Named by the ABPerson enum value, the same way as the ABCompany repository, so the
             // two registrations sit side by side rather than one replacing the other.
             container.RegisterType<ICustomFieldsRepository, CustomFieldsRepository>(((int)CustomFieldsType.ABPerson).ToString(),

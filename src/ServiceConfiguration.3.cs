@@ -138,10 +138,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 
         public static void CNContractDescriptionService(IUnityContainer container)
         {
-            // The guard checks the concrete type, but only the interface is registered below. The
-            // guard therefore never finds a prior call, and both registrations run again on every
-            // call.
-            if (container.IsRegistered<CNContractDescriptionService>())
+            if (container.IsRegistered<ICNContractDescriptionService>())
             {
                 return;
             }
@@ -155,9 +152,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 
         public static void CNContractItemService(IUnityContainer container)
         {
-            // The guard checks the concrete type while only ICNContractItemService is registered.
-            // Every call re-registers the service, and the helpers below repeat their own checks.
-            if (container.IsRegistered<CNContractItemService>())
+            if (container.IsRegistered<ICNContractItemService>())
             {
                 return;
             }
@@ -309,10 +304,9 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             }
 
             container.RegisterType<IApplicationStatusService, ApplicationStatusService>(new ContainerControlledLifetimeManager());
-            // These two are registered without their own IsRegistered checks. They are skipped
-            // only when IApplicationStatusService already exists, and otherwise overwrite any
-            // earlier registration, for example one made by TaskSecurityService.
-            container.RegisterType<ITaskSecurityService, TaskSecurityService>(new ContainerControlledLifetimeManager());
+            // The installed applications service has no routine of its own, so it is skipped only
+            // when IApplicationStatusService already exists.
+            TaskSecurityService(container);
             container.RegisterType<IInstalledApplicationsService, InstalledApplicationsService>(new ContainerControlledLifetimeManager());
         }
 

@@ -212,16 +212,15 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
                 return;
             }
 
-            // The service is registered first, then its helpers. The two repositories at the end
-            // are registered without a guard, so each call that gets past the check above maps
-            // them again.
+            // The service is registered first, then its helpers. The activity history repository
+            // at the end has no routine of its own, so it is registered without a guard.
             container.RegisterType<IGLAccountService, GLAccountService>(new ContainerControlledLifetimeManager());
             FormattingThreadSafeService(container);
             GLSectionLengthsService(container);
             CustomDescriptionService(container);
 
             container.RegisterType<IGLMAccountActivityHistoryRepository, GLMAccountActivityHistoryRepository>(new ContainerControlledLifetimeManager());
-            container.RegisterType<IGLMAccountRepository, GLMAccountRepository>(new ContainerControlledLifetimeManager());
+            GLAccountRepository(container);
         }
 
         public static void GLBaseAccountService(IUnityContainer container)
@@ -263,7 +262,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 
         public static void GLPrefixServices(IUnityContainer container)
         {
-            if (container.IsRegistered<IGLPrefixService>())
+            if (container.IsRegistered<IGLPrefixService>("PA"))
             {
                 return;
             }

@@ -323,12 +323,12 @@ namespace Sage.LANRENO.AccountingServiceConfiguration {
                     break;
 
                 case PJDocumentType.ChangeOrderDetail:
-                    PJCommitmentCoRepository(container);
+                    PJDCommitmentChangeOrderRepository(container);
                     container.RegisterType<IDocumentTypeHelper, CommitmentChangeOrderDocumentTypeHelper>();
                     break;
 
                 case PJDocumentType.ChangeOrderTransaction:
-                    PJCommitmentCoDetailRepository(container);
+                    PJCommitmentChangeOrderDetailRepository(container);
                     container.RegisterType<IDocumentTypeHelper, CommitmentChangeOrderDetailDocumentTypeHelper>();
                     break;
 

@@ -197,7 +197,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             PJChangeRequestRepository(container);
             PJChangeRequestDetailRepository(container);
             PJChangeRequestTotalRepository(container);
-            PJCommitmentCoDetailRepository(container);
+            PJCommitmentChangeOrderDetailRepository(container);
             JCCostControlSettingsRepository(container);
             JCStandardCategoryThinRepository(container);
             JCMCostCodeForExistenceCheckRepository(container);
@@ -239,7 +239,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             PJDCRTransactionHandlerService(container);
             PJDocumentContactRepository(container);
             PJDCRPriceCostSectionServiceValidator(container);
-            PJCommitmentCoDetailRepository(container);
+            PJCommitmentChangeOrderDetailRepository(container);
             CustomDescriptionService(container);
             PervasiveTransactionFactory(container);
             CNContractItemRepository(container);

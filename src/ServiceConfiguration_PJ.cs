@@ -248,6 +248,17 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 		}
 
 		/// <summary>
+		/// Registers the sectioned number service for a number type, passed as the only
+		/// constructor argument. As with the length above, only the first caller's value counts.
+		/// </summary>
+		public static void PJSectionedNumberService(IUnityContainer container, AccountingCore.Enums.PJ.PJNumberType numberType)
+		{
+			if (container.IsRegistered<IPJSectionedNumberService>()) return;
+
+			container.RegisterType<IPJSectionedNumberService, PJSectionedNumberService>(new InjectionConstructor(numberType));
+		}
+
+		/// <summary>
 		/// Registers the transmittal full service as a singleton, together with the contact,
 		/// custom-field, key and item repositories its constructor needs.
 		/// </summary>

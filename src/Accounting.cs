@@ -1,0 +1,14 @@
+namespace Sage.LANRENO.Accounting
+{
+    public interface IJCMasterRepository
+    {
+    }
+
+    public interface IMetaDataRepository
+    {
+    }
+
+    public class JCMasterRepository : IJCMasterRepository
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Sage.LANRENO.AccountingCore.BusinessEntity
+{
+    public enum CustomFieldsType
+    {
+        ABCompany,
+        ABPerson
+    }
+}

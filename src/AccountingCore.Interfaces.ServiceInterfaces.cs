@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingCore.Interfaces.ServiceInterfaces
+{
+    public interface ICustomDescriptionService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.AP.Interfaces
+{
+    public interface IAPService
+    {
+    }
+}

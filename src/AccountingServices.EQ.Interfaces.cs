@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.EQ.Interfaces
+{
+    public interface IEQEquipmentServiceValidator
+    {
+    }
+}

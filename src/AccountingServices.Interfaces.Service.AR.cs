@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.AR
+{
+    public interface IARService
+    {
+    }
+}

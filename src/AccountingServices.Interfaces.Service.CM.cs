@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.CM
+{
+    public interface ICMService
+    {
+    }
+}

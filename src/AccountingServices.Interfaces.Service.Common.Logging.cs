@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.Common.Logging
+{
+    public interface ILoggingService<T>
+    {
+    }
+}

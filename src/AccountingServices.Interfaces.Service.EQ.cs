@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.EQ
+{
+    public interface IEQService
+    {
+    }
+}

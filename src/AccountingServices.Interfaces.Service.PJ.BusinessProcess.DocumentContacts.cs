@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.PJ.BusinessProcess.DocumentContacts
+{
+    public interface IDocumentTypeHelper
+    {
+    }
+}

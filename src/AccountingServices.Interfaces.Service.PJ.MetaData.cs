@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.PJ.MetaData
+{
+    public interface IPJRFICustomFieldsService
+    {
+    }
+}

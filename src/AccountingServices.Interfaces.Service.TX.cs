@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.Interfaces.Service.TX
+{
+    public interface ITXService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AccountingServices.MetaData.Interfaces
+{
+    public interface IMetadataValidator
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Sage.LANRENO.AccountingServices.PR.Interfaces
+{
+    public interface IPRPayService
+    {
+    }
+
+    public interface IPRTimeEntryService
+    {
+    }
+
+    public interface IPRTransactionCheckOrderHelper
+    {
+    }
+}

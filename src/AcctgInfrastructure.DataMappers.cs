@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AcctgInfrastructure.DataMappers
+{
+    public class JobAllFieldsDataMapper
+    {
+    }
+}

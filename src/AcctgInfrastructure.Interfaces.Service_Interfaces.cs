@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.AcctgInfrastructure.Interfaces.Service_Interfaces
+{
+    public interface IPervasiveTransactionFactory
+    {
+    }
+}

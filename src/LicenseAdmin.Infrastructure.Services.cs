@@ -1,0 +1,8 @@
+using Sage.LANRENO.LicenseAdmin.Core.Interfaces;
+
+namespace Sage.LANRENO.LicenseAdmin.Infrastructure.Services
+{
+    public class LicenseProxyService : ILicenseProxyService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.SetupInfrastructure.Interfaces.Service_Interfaces
+{
+    public interface ITaskSecurityService
+    {
+    }
+}

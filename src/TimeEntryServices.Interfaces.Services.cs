@@ -1,0 +1,30 @@
+namespace Sage.LANRENO.TimeEntryServices.Interfaces.Services
+{
+    public interface IEQMCostCodeLookUpService
+    {
+    }
+
+    public interface IEQPayrollLookupService
+    {
+    }
+
+    public interface IJCMCategoriesLookUpService
+    {
+    }
+
+    public interface IJCMCostCodeLookUpService
+    {
+    }
+
+    public interface IJCMExtrasLookUpService
+    {
+    }
+
+    public interface IJCMJobLookUpService
+    {
+    }
+
+    public interface INamedFilesLookupService
+    {
+    }
+}

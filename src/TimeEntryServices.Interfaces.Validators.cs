@@ -1,0 +1,6 @@
+namespace Sage.LANRENO.TimeEntryServices.Interfaces.Validators
+{
+    public interface INamedFilesLookupServiceValidator
+    {
+    }
+}
