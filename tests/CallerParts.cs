@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Sage.Common.Syndication;
 using Sage.LANRENO.AccountingCore.Interfaces;
 using Unity;
@@ -6,19 +7,23 @@ using Unity;
 namespace Sage.LANRENO.AccountingServiceConfiguration.Tests
 {
     /// <summary>
-    /// The parts a caller registers before it calls a routine: the company connection, which
-    /// records the data files it is asked for, the current user, and the job RLS flag.
+    /// The test's company connection: each data file gets the next number the first time it is
+    /// asked for, and the same number after that, so the files asked for can be read back.
     /// </summary>
     public class TestPervasiveConnect : IPervasiveConnect
     {
-        public List<string> FilesAsked { get; } = new List<string>();
+        public Dictionary<string, int> FileNumbers { get; } = new Dictionary<string, int>();
 
         public string dataFolder => "/company";
 
         public int GetFileNum(string fileName, int index = 0)
         {
-            FilesAsked.Add(fileName);
-            return FilesAsked.Count;
+            if (!FileNumbers.TryGetValue(fileName, out var number))
+            {
+                number = FileNumbers.Count + 1;
+                FileNumbers.Add(fileName, number);
+            }
+            return number;
         }
     }
 
@@ -28,6 +33,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration.Tests
 
     public static class CallerParts
     {
+        /// <summary>A new container holding the parts a caller registers first.</summary>
         public static IUnityContainer NewContainer(bool withUser = true)
         {
             var container = new UnityContainer();
@@ -39,5 +45,9 @@ namespace Sage.LANRENO.AccountingServiceConfiguration.Tests
             container.RegisterInstance("usingJobRLS", true);
             return container;
         }
+
+        /// <summary>A constructor argument that a resolved object keeps, read by its field name.</summary>
+        public static object Field(object owner, string name) =>
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 }
