@@ -10,9 +10,12 @@ namespace Sage.LANRENO.AccountingServiceConfiguration.Tests
 {
     public class EveryRoutineTests
     {
-        public static IEnumerable<object[]> Routines() =>
-            typeof(ServiceConfiguration).GetMethods(BindingFlags.Public | BindingFlags.Static)
-                .Select(m => new object[] { m.Name + "(" + string.Join(", ", m.GetParameters().Skip(1).Select(p => p.ParameterType.Name)) + ")" });
+        private static readonly MethodInfo[] AllRoutines = typeof(ServiceConfiguration).GetMethods(BindingFlags.Public | BindingFlags.Static);
+
+        private static string Signature(MethodInfo routine) =>
+            routine.Name + "(" + string.Join(", ", routine.GetParameters().Skip(1).Select(p => p.ParameterType.Name)) + ")";
+
+        public static IEnumerable<object[]> Routines() => AllRoutines.Select(m => new object[] { Signature(m) });
 
         private static object ValueFor(ParameterInfo p)
         {
@@ -28,8 +31,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration.Tests
         [MemberData(nameof(Routines))]
         public void RoutineAloneLeavesEveryRegistrationResolvable(string signature)
         {
-            var method = typeof(ServiceConfiguration).GetMethods(BindingFlags.Public | BindingFlags.Static)
-                .Single(m => m.Name + "(" + string.Join(", ", m.GetParameters().Skip(1).Select(p => p.ParameterType.Name)) + ")" == signature);
+            var method = AllRoutines.Single(m => Signature(m) == signature);
             var container = CallerParts.NewContainer();
             var args = method.GetParameters().Select((p, i) => i == 0 ? container : ValueFor(p)).ToArray();
 
