@@ -599,6 +599,11 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             // IPervasiveConnect lookup below. That setup therefore happens only on the first call.
             if (container.IsRegistered<IPJRFICustomFieldsService>()) { return; }
 
+            // This is the only step here that resolves a service while the container is still
+            // being configured. IPervasiveConnect must already be registered before this method
+            // runs, or Unity throws at this point instead of at first use.
+            IPervasiveConnect pervasiveConnect = container.Resolve<IPervasiveConnect>();
+
             // The custom-fields repository is resolved by name, so the service gets the instance
             // registered under "5" and not a default one. InvariantCulture keeps the name from
             // varying with the thread's culture.
@@ -609,10 +614,6 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
                 )
             );
 
-            // This is the only step here that resolves a service while the container is still
-            // being configured. IPervasiveConnect must already be registered before this method
-            // runs, or Unity throws at this point instead of at first use.
-            IPervasiveConnect pervasiveConnect = container.Resolve<IPervasiveConnect>();
             // The 5 here must match the 5 used as the registration name above, so keep the two in
             // step. The file number is looked up now, once, and passed as a fixed value. It is not
             // looked up again each time the repository is resolved.

@@ -472,12 +472,12 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
                 return;
             }
 
-            container.RegisterType<ICustomLabelsService, CustomLabelsService>(new ContainerControlledLifetimeManager());
-
             // This needs IPervasiveConnect to be registered beforehand. The repository is bound to
             // JobAllFields with a fixed table value of 1 and a new mapper instance, and both are
             // shared by the singleton.
             IPervasiveConnect PervasiveConnect = container.Resolve<IPervasiveConnect>();
+            container.RegisterType<ICustomLabelsService, CustomLabelsService>(new ContainerControlledLifetimeManager());
+
             container.RegisterType<ICustomLabelsRepository, CustomLabelsRepository<JobAllFields, string>>(
                 new ContainerControlledLifetimeManager(),
                 new InjectionConstructor(

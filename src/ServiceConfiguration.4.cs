@@ -341,11 +341,10 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
                 return;
             }
 
-            container.RegisterType<IGLService, GLService>(new ContainerControlledLifetimeManager());
-            // The service mapping is registered before resolving the connection. If the resolve
-            // throws, IGLService is already registered, so a later call returns early without the
-            // repositories below.
+            // The connection is resolved before the service mapping is registered, so if the
+            // resolve throws, nothing is registered and a later call sets everything up.
             var resolvedParameter = container.Resolve<IPervasiveConnect>();
+            container.RegisterType<IGLService, GLService>(new ContainerControlledLifetimeManager());
 
             container.RegisterType<IGLMFiscalControlsRepository, GLMFiscalControlsRepository>(new ContainerControlledLifetimeManager());
             container.RegisterType<IGLMLedgerSettingsRepository, GLMLedgerSettingsRepository>(new ContainerControlledLifetimeManager());

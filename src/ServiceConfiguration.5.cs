@@ -157,13 +157,13 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
                 return;
             }
 
-            // The singleton mapping is added before the dependencies so that the nested calls
-            // below, some of which lead back here, meet the guard and return instead of recursing.
-            container.RegisterType<ICategoryService, AccountingServices.JC.Category.CategoryService>(new ContainerControlledLifetimeManager());
-
             // IPervasiveConnect is resolved, not registered, here, so it must already be in the
             // container before this method runs or Resolve fails.
             var pervCon = container.Resolve<IPervasiveConnect>();
+
+            // The singleton mapping is added before the dependencies so that the nested calls
+            // below, some of which lead back here, meet the guard and return instead of recursing.
+            container.RegisterType<ICategoryService, AccountingServices.JC.Category.CategoryService>(new ContainerControlledLifetimeManager());
 
             JCJobCategoryRepository(container);
             JCCategoryListRepository(container);
@@ -189,6 +189,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             {
                 return;
             }
+            var pervCon = container.Resolve<IPervasiveConnect>();
             #region register service provider
             // Registering first matters here: CostCodeService calls CategoryService, and
             // ExtraService calls CostCodeService, so the guard must already see this type when
@@ -196,8 +197,6 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             container.RegisterType<ICostCodeService, CostCodeService>(
                 new ContainerControlledLifetimeManager());
             #endregion
-
-            var pervCon = container.Resolve<IPervasiveConnect>();
 
             JCJobCostCodeRepository(container);
             JCCostCodeListRepository(container);
@@ -232,13 +231,12 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
                 return;
             }
             
+            // Resolving IPervasiveConnect here requires it to be registered earlier; the file
+            // number of MASTER.JCM is looked up below.
+            var pervCon = container.Resolve<IPervasiveConnect>();
             #region register service provider
             container.RegisterType<IExtraService, ExtraService>(new ContainerControlledLifetimeManager());
             #endregion
-
-            // Resolving IPervasiveConnect here requires it to be registered earlier; the file
-            // number of MASTER.JCM is looked up at this point.
-            var pervCon = container.Resolve<IPervasiveConnect>();
 
             JCExtraListRepository(container);
             JCJobExtraRepository(container);
@@ -523,6 +521,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             {
                 return;
             }
+            var pervCon = container.Resolve<IPervasiveConnect>();
             #region register service provider
             // Constructor arguments are bound explicitly so the named registrations are picked:
             // the custom-fields repository named "20" and the audit setup named "JCM_MASTER_JOB".
@@ -544,7 +543,6 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             // The service mapping above holds only resolution rules, so the dependencies it names
             // can be registered after it, as long as all exist before the service is first
             // resolved.
-            var pervCon = container.Resolve<IPervasiveConnect>();
             JobListFieldsRepository(container);
             JCMasterRepository(container);
             JobAllFieldsRepository(container);

@@ -138,6 +138,9 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 		{
 			if (container.IsRegistered<IPJRFIFullServiceValidator>()) return;
 
+			// NOTE: DO NOT DELETE THIS CODE TO HARD CODE THE ICustomFieldsRepository, IT IS NEEDED BY NOMENCLATURE
+			var pervasiveConnectionCommands = container.Resolve<IPervasiveConnect>();
+
 			// The validator takes its custom fields repository from the same "5" name as
 			// PJRFIFullService, so both share a single singleton instance.
 			container.RegisterType<IPJRFIFullServiceValidator, PJRFIFullServiceValidator>(
@@ -159,8 +162,6 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 			// PJRFIFullServiceValidator requires IPJChangeRequestRepository
 			PJChangeRequestRepository(container);
 
-			// NOTE: DO NOT DELETE THIS CODE TO HARD CODE THE ICustomFieldsRepository, IT IS NEEDED BY NOMENCLATURE
-			var pervasiveConnectionCommands = container.Resolve<IPervasiveConnect>();
 			// The validator's constructor asks for the ICustomFieldsRepository registered under
 			// the name "5", so this call must register that named instance. The file number comes
 			// from the open Pervasive connection for DOCUMENT.PJD, which is why IPervasiveConnect
