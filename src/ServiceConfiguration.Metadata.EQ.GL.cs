@@ -233,7 +233,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             // IPervasiveConnect must already be registered, or this throws. It is resolved once
             // here, so the data folder and file number below are fixed at registration time and
             // are not re-read on each later resolve.
-            var resolvedParameter = container.Resolve<IPervasiveConnect>();
+            var pervasiveConnect = container.Resolve<IPervasiveConnect>();
 
             CustomDescriptionService(container);
             FormattingThreadSafeService(container);
@@ -256,8 +256,8 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             container.RegisterType<ICustomFieldsRepository, CustomFieldsRepository>(13.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 new ContainerControlledLifetimeManager(),
                 new InjectionConstructor(13,  // type of module works with custom fields
-                    resolvedParameter.dataFolder,                   // dataFolder
-                    resolvedParameter.GetFileNum("MASTER.GLM", 0)));// current File Number, which is used to set the owner Id in the repository
+                    pervasiveConnect.dataFolder,                   // dataFolder
+                    pervasiveConnect.GetFileNum("MASTER.GLM", 0)));// current File Number, which is used to set the owner Id in the repository
         }
 
         public static void GLPrefixServices(IUnityContainer container)
@@ -269,14 +269,14 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 
             // As in GLBaseAccountService, the connection is resolved at registration time, so
             // IPervasiveConnect must be registered first.
-            var resolvedParameter = container.Resolve<IPervasiveConnect>();
+            var pervasiveConnect = container.Resolve<IPervasiveConnect>();
             CustomDescriptionService(container);
             // Each prefix repository is registered under its own type string.
             // RegisterNewPrefixService then resolves the repository by that same string, so the
             // repository name and the service name have to agree.
             container.RegisterType<IGLPrefixRepository, GLPrefixRepository>("PC",
                 new ContainerControlledLifetimeManager(),
-                new InjectionConstructor("PC", resolvedParameter));
+                new InjectionConstructor("PC", pervasiveConnect));
             RegisterNewPrefixService(container, "PC");
             // The module numbers 12, 11 and 10 pair with the PC, PB and PA registrations around
             // them. Each is registered under its own number as an invariant string, with the same
@@ -284,26 +284,26 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             container.RegisterType<ICustomFieldsRepository, CustomFieldsRepository>(12.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 new ContainerControlledLifetimeManager(),
                 new InjectionConstructor(12,  // type of module works with custom fields
-                    resolvedParameter.dataFolder,                // dataFolder
-                    resolvedParameter.GetFileNum("MASTER.GLM", 0)));// current File Number, which is used to set the owner Id in the repository
+                    pervasiveConnect.dataFolder,                // dataFolder
+                    pervasiveConnect.GetFileNum("MASTER.GLM", 0)));// current File Number, which is used to set the owner Id in the repository
             container.RegisterType<IGLPrefixRepository, GLPrefixRepository>("PB",
                 new ContainerControlledLifetimeManager(),
-                new InjectionConstructor("PB", resolvedParameter));
+                new InjectionConstructor("PB", pervasiveConnect));
             RegisterNewPrefixService(container, "PB");
             container.RegisterType<ICustomFieldsRepository, CustomFieldsRepository>(11.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 new ContainerControlledLifetimeManager(),
                 new InjectionConstructor(11,// type of module works with custom fields
-                    resolvedParameter.dataFolder,                // dataFolder
-                    resolvedParameter.GetFileNum("MASTER.GLM",0)));// current File Number, which is used to set the owner Id in the repository
+                    pervasiveConnect.dataFolder,                // dataFolder
+                    pervasiveConnect.GetFileNum("MASTER.GLM",0)));// current File Number, which is used to set the owner Id in the repository
             container.RegisterType<IGLPrefixRepository, GLPrefixRepository>("PA",
                 new ContainerControlledLifetimeManager(),
-                new InjectionConstructor("PA", resolvedParameter));
+                new InjectionConstructor("PA", pervasiveConnect));
             RegisterNewPrefixService(container, "PA");
             container.RegisterType<ICustomFieldsRepository, CustomFieldsRepository>(10.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 new ContainerControlledLifetimeManager(),
                 new InjectionConstructor(10,// type of module works with custom fields
-                    resolvedParameter.dataFolder,                // dataFolder
-                    resolvedParameter.GetFileNum("MASTER.GLM", 0)));// current File Number, which is used to set the owner Id in the repository
+                    pervasiveConnect.dataFolder,                // dataFolder
+                    pervasiveConnect.GetFileNum("MASTER.GLM", 0)));// current File Number, which is used to set the owner Id in the repository
         }
 
         private static void RegisterNewPrefixService(IUnityContainer container, string type)
@@ -343,7 +343,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 
             // The connection is resolved before the service mapping is registered, so if the
             // resolve throws, nothing is registered and a later call sets everything up.
-            var resolvedParameter = container.Resolve<IPervasiveConnect>();
+            var pervasiveConnect = container.Resolve<IPervasiveConnect>();
             container.RegisterType<IGLService, GLService>(new ContainerControlledLifetimeManager());
 
             container.RegisterType<IGLMFiscalControlsRepository, GLMFiscalControlsRepository>(new ContainerControlledLifetimeManager());
@@ -358,13 +358,13 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             // mapping in Unity.
             container.RegisterType<IGLPrefixRepository, GLPrefixRepository>("PA",
                new ContainerControlledLifetimeManager(),
-               new InjectionConstructor("PA", resolvedParameter));
+               new InjectionConstructor("PA", pervasiveConnect));
             container.RegisterType<IGLPrefixRepository, GLPrefixRepository>("PB",
                 new ContainerControlledLifetimeManager(),
-                new InjectionConstructor("PB", resolvedParameter));
+                new InjectionConstructor("PB", pervasiveConnect));
             container.RegisterType<IGLPrefixRepository, GLPrefixRepository>("PC",
                 new ContainerControlledLifetimeManager(),
-                new InjectionConstructor("PC", resolvedParameter));
+                new InjectionConstructor("PC", pervasiveConnect));
 
             // These run after the shared formatting, section-length and prefix registrations
             // above. Each call returns early if its service is already registered.

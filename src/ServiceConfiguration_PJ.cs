@@ -73,11 +73,6 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 		public static void PJRFIFullService(IUnityContainer container)
 		{
 			if (container.IsRegistered<IPJRFIFullService>()) return;
-			// Resolves the ICustomFieldsRepository registered under the name "5", formatted with
-			// the invariant culture so the name always matches the one used at registration. That
-			// named registration is made inside PJRFIFullServiceValidator, which is called at the
-			// end of this method.
-			var resolvedParameterTransmittalNumberLength = new ResolvedParameter<ICustomFieldsRepository>(5.ToString(CultureInfo.InvariantCulture));
 			// The explicit InjectionConstructor fixes which constructor Unity uses and the order
 			// of its arguments, so this list must stay in step with the PJRFIFullService
 			// constructor signature. Each ResolvedParameter is resolved only when the service is
@@ -94,7 +89,11 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 					new ResolvedParameter<IPJRFINextNumberService>(),
 					new ResolvedParameter<IPJRFIFullServiceValidator>(),
 					new ResolvedParameter<IPJChangeRequestRepository>(),
-					resolvedParameterTransmittalNumberLength,
+					// The ICustomFieldsRepository registered under the name "5", formatted with the
+					// invariant culture so the name always matches the one used at registration. That
+					// named registration is made inside PJRFIFullServiceValidator, which is called at
+					// the end of this method.
+					new ResolvedParameter<ICustomFieldsRepository>(5.ToString(CultureInfo.InvariantCulture)),
 					new ResolvedParameter<IPervasiveTransactionFactory>(),
 					new ResolvedParameter<ICustomDescriptionService>(),
 					new ResolvedParameter<IPJJCLGroupService>()));
@@ -139,7 +138,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 			if (container.IsRegistered<IPJRFIFullServiceValidator>()) return;
 
 			// NOTE: DO NOT DELETE THIS CODE TO HARD CODE THE ICustomFieldsRepository, IT IS NEEDED BY NOMENCLATURE
-			var pervasiveConnectionCommands = container.Resolve<IPervasiveConnect>();
+			var pervasiveConnect = container.Resolve<IPervasiveConnect>();
 
 			// The validator takes its custom fields repository from the same "5" name as
 			// PJRFIFullService, so both share a single singleton instance.
@@ -166,7 +165,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 			// the name "5", so this call must register that named instance. The file number comes
 			// from the open Pervasive connection for DOCUMENT.PJD, which is why IPervasiveConnect
 			// has to be resolvable before this method runs.
-			CustomFieldsRepository(container, 5, pervasiveConnectionCommands.GetFileNum("DOCUMENT.PJD", 0));
+			CustomFieldsRepository(container, 5, pervasiveConnect.GetFileNum("DOCUMENT.PJD", 0));
 
 			// PJRFIFullServiceValidator requires IPJRFIRepository
 			PJRFIRepository(container);
@@ -238,14 +237,14 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
 		/// Registers the sectioned number service with a fixed maximum length, passed as the only
 		/// constructor argument.
 		/// </summary>
-		public static void PJSectionedNumberService(IUnityContainer container, int m_MaxLength)
+		public static void PJSectionedNumberService(IUnityContainer container, int maxLength)
 		{
 			if (container.IsRegistered<IPJSectionedNumberService>()) return;
 
 			// Unlike its neighbours, this registration uses no lifetime manager, so every resolve
-			// creates a new instance built with m_MaxLength. Only the first caller's length takes
+			// creates a new instance built with maxLength. Only the first caller's length takes
 			// effect, because later calls return early at the guard.
-			container.RegisterType<IPJSectionedNumberService, PJSectionedNumberService>(new InjectionConstructor(m_MaxLength));
+			container.RegisterType<IPJSectionedNumberService, PJSectionedNumberService>(new InjectionConstructor(maxLength));
 		}
 
 		/// <summary>
