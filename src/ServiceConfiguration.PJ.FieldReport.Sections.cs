@@ -64,8 +64,8 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             container.RegisterType<Interfaces.Service.Common.Logging.ILoggingService<Sage.LANRENO.AccountingCore.Entities.PJFRLaborFull>, PJFRLaborLoggingService>(new ContainerControlledLifetimeManager(), new InjectionConstructor(new ResolvedParameter<IMetadataDictionary>(), new ResolvedParameter<IAuditSetupRepository>("PJF_FIELDREPORTS_LABOR")));
             MetadataDictionary(container);
             // The first argument is the registration name and must equal the ResolvedParameter
-            // name above. All field report logging services share the same second argument and
-            // LogType.Business; only the name differs per part.
+            // name above. The field report logging services here share the same second argument
+            // and LogType.Business; only the name differs per part.
             AuditSetupRepository(container, "PJF_FIELDREPORTS_LABOR", "FIELDREPORTS.PJF", LogType.Business);
         }
         public static void PJFRVisitorLoggingService(IUnityContainer container)

@@ -127,8 +127,8 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
         }
 
         /// <summary>
-        /// This is a leaf registration with no dependencies, and no other method shown here calls
-        /// it.
+        /// This is a leaf registration with no dependencies. The commitment change order detail
+        /// service calls it.
         /// </summary>
         public static void TXMMasterTaxGroupGeneralRepository(IUnityContainer container)
         {

@@ -419,7 +419,7 @@ namespace Sage.LANRENO.AccountingServiceConfiguration
             // Register Repositories and Services
             PRSUnionLocalRepository(container);
             PRMEmployeeRepository(container);
-            // PRSJobLocalRepository is registered only from here among the methods shown.
+            // PRSJobLocalRepository is registered only from here.
             PRSJobLocalRepository(container);
         }
 
